@@ -1,0 +1,30 @@
+using System;
+
+namespace WeldaLio.Bo.Core
+{
+    /// <summary>
+    /// One published update. DatePublished defaults to DateTime.MinValue if the server omits it.
+    /// </summary>
+    [Serializable]
+    public class ProductUpdateInfo
+    {
+        
+        public ProductUpdateInfo()
+        {
+        }
+
+
+        public DateTime DatePublished { get; set; }
+
+        public string Version { get; set; }
+
+        public string VersionInternal { get; set; }
+
+        public string DownloadLink { get; set; }
+
+        public string Changes { get; set; }
+                                            
+        public bool NewTrial { get; set; }
+
+    }
+}
