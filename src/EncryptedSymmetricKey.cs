@@ -1,0 +1,14 @@
+namespace WeldaLio.Bo.Core
+{
+    /// <summary>
+    /// The AES key that the server sends back encrypted.
+    /// </summary>
+    public class EncryptedSymmetricKey
+    {
+
+        public EncryptedSymmetricKey()
+        {
+        }
+
+    }
+}

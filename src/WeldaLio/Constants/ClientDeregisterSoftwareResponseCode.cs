@@ -1,0 +1,11 @@
+namespace WeldaLio.Constants
+{
+    /// <summary>
+    /// Outcome of unbinding a platform as seen by the client.
+    /// </summary>
+    public enum ClientDeregisterSoftwareResponseCode
+    {
+        Success,
+        Failure
+    }
+}
