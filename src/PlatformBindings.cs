@@ -73,10 +73,13 @@ namespace WeldaLio.Bo.Core
 
         public override int GetHashCode()
         {
-            // The hash uses the array's reference hash, not its contents. Two equal instances
-            // holding separate arrays with the same codes can hash differently, which breaks
-            // dictionary and set lookups.
-            return ( (int)PlatformType * 397 ) ^ ( BindingCodes != null ? BindingCodes.GetHashCode() : 0 );
+            // The hash combines each code's Name and Value, as IsEqual compares them, so equal
+            // instances holding separate arrays with the same codes hash alike.
+            int hash = (int)PlatformType * 397;
+            if ( BindingCodes != null )
+                foreach ( BindingCode code in BindingCodes )
+                    hash = HashCode.Combine( hash, code.Name, code.Value );
+            return hash;
         }
 
         public static bool operator ==( PlatformBindings left, PlatformBindings right )
