@@ -13,20 +13,21 @@ namespace Security.Tests
     public class ActivationStoreTests : IDisposable
     {
         private readonly Guid appId = Guid.NewGuid();
+        private readonly string appDir;
         private readonly Internal_Activation store;
         private readonly SymmetricKey key = NewKey();
         private readonly PlatformBindings machine = PlatformBindingsTests.Bindings("disk", "A1");
 
         public ActivationStoreTests()
         {
+            appDir = CompatibilityUtils.GetInternalAppDir(PlatformType.Linux, appId);
             store = new Internal_Activation(PlatformType.Linux, appId);
         }
 
         public void Dispose()
         {
-            string dir = CompatibilityUtils.GetInternalAppDir(PlatformType.Linux, appId);
-            if (Directory.Exists(dir))
-                Directory.Delete(dir, true);
+            if (Directory.Exists(appDir))
+                Directory.Delete(appDir, true);
         }
 
         private static SymmetricKey NewKey()
@@ -76,8 +77,7 @@ namespace Security.Tests
         [Fact]
         public void UnwritableFileIsNotSaved()
         {
-            string dir = CompatibilityUtils.GetInternalAppDir(PlatformType.Linux, appId);
-            Directory.CreateDirectory(Path.Combine(dir, FileNames.ACTIVATION_FILENAME));
+            Directory.CreateDirectory(Path.Combine(appDir, FileNames.ACTIVATION_FILENAME));
 
             Assert.False(store.Save(key, new LocalActivation { CurrentBindings = machine }));
         }
